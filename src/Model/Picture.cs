@@ -1,0 +1,9 @@
+namespace FlickrDownloadr.Model
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class Picture
+    {
+    }
+}
