@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace FlickrDownloadr.UI
+{
+    /// <summary>
+    /// The program's name, version and purpose.
+    /// </summary>
+    public partial class About : Form
+    {
+        public About()
+        {
+            InitializeComponent();
+            labelVersion.Text = "Version " + Application.ProductVersion;
+        }
+    }
+}
