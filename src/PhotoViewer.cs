@@ -76,6 +76,9 @@ namespace FlickrDownloadr
             base.OnPaint(pe);
             Graphics g = pe.Graphics;
 
+            // Reading Watermarks builds the list, which sets IsCreativeCommons, so it comes first.
+            List<Image> watermarks = Watermarks;
+
             // Badges are 16x16, drawn 18 pixels apart: the CC badge at x=2, then the others at 20,
             // 38 and 56.
             if (IsCreativeCommons)

@@ -28,23 +28,27 @@ namespace FlickrDownloadr.Tests
         }
 
         /// <summary>
-        /// Runs the action; every dialog that opens meanwhile is handed to answer, then closed if
-        /// it is still open. Returns the dialogs' captions.
+        /// Runs the action; every dialog that opens meanwhile, even inside another, is handed to
+        /// answer once, then closed if it is still open. Returns the dialogs' captions.
         /// </summary>
         public static List<string> Answering(Action<Form> answer, Action action)
         {
             var captions = new List<string>();
+            var seen = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
                 {
-                    timer.Stop();
                     captions.Add(form.Text);
-                    answer(form);
-                    if (form.Visible)
-                        form.Close();
-                    timer.Start();
+                    // Answered outside the tick, so that the timer goes on within a dialog that
+                    // the answer opens.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        answer(form);
+                        if (form.Visible)
+                            form.Close();
+                    }));
                 }
             };
             timer.Start();

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Flickr2Mesh;
+using FlickrDownloadr.Properties;
 using FlickrDownloadr.Services;
 using Xunit;
 
@@ -224,6 +226,52 @@ namespace FlickrDownloadr.Tests
             Ui.WaitFor(() => Progress == "All photos are downloaded.");
             var files = Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
             Assert.Equal(new[] { "Snow on the hills_p08.jpg", "Spring blossom_p12.jpg" }, files);
+        }
+    
+        private void LoginLink(Action<Form> answer = null)
+        {
+            Ui.Answering(answer ?? Ui.Click("OK"), () => Ui.Call(_form, "linkLabelLogin_LinkClicked"));
+        }
+
+        [Fact]
+        public void LoginLastsUntilLogout()
+        {
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "true");
+            LoginLink(form =>
+            {
+                Ui.Click("Authorize")(form);
+                Ui.Click("Complete")(form);
+            });
+            Assert.Equal("You are authenticated as alice.", Status);
+            Assert.Equal("Logout", Ui.Field<LinkLabel>(_form, "linkLabelLogin").Text);
+
+            using (var restarted = new WizardTests())
+            {
+                Assert.Equal("You are authenticated as alice.", restarted.Status);
+                restarted.LoginLink();
+                Assert.Equal("You are not authenticated.", restarted.Status);
+            }
+            Assert.Equal("", Settings.Default.AuthToxen);
+        }
+
+        [Fact]
+        public void LoginSaysWhatIsWrong()
+        {
+            // Step two first: the dialog says so in a message box and stays open until closed.
+            var dialogs = Ui.Answering(form => Ui.Click(form is FlickrAuthForm ? "Complete" : "OK")(form),
+                () => Ui.Call(_form, "linkLabelLogin_LinkClicked"));
+            Assert.Equal(new[] { "Login to Flickr", "Login to Flickr" }, dialogs);
+            Assert.Equal("You are not authenticated.", Status);
+
+            Settings.Default.AuthToxen = "stale";
+            try
+            {
+                Assert.Equal(new[] { "Authorization Failure" }, Ui.Answering(Ui.Click("OK"), () => new WizardTests().Dispose()));
+            }
+            finally
+            {
+                PhotoService.Instance.ResetAuthentication();
+            }
         }
     }
 }
