@@ -10,7 +10,7 @@ namespace FlickrDownloadr.UI
         public About()
         {
             InitializeComponent();
-            labelVersion.Text = "Version " + Application.ProductVersion;
+            labelVersion.Text = "Version " + GetType().Assembly.GetName().Version;
         }
     }
 }
