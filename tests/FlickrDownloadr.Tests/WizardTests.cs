@@ -127,8 +127,7 @@ namespace FlickrDownloadr.Tests
             System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             Photos.Items[0].Selected = true;
-            Page.GetType().GetMethod("listView1_MouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(Page, new object[] { null, null });
+            Ui.Call(Page, "listView1_MouseDoubleClick");
             Ui.WaitFor(() => File.ReadAllText(log).Length > 0);
             Assert.Equal("https://www.flickr.com/photos/10001@N01/p12/", File.ReadAllText(log).Trim());
         }
