@@ -17,7 +17,7 @@ namespace FlickrDownloadr
 		/// </summary>
 		private Dictionary<String, Photo> _selectedPhotos;
 		private ImageList _list;
-		private bool _cancelDownload;
+		private volatile bool _cancelDownload;
 		private System.Threading.Thread _thread;
 
 
@@ -105,6 +105,7 @@ namespace FlickrDownloadr
 		private void LoadPreview(long page, int count)
 		{
 			listView1.Items.Clear();
+			ResetImageList();
 
 			// Tells a running ProcessPhotos to stop at its next photo and makes UpdateThumbnail
 			// drop late results.
@@ -196,10 +197,10 @@ namespace FlickrDownloadr
 			// another LoadPreview.
 			PageSelect.SelectedIndexChanged -= PageSelect_Click;
 
-			// The page list is rebuilt only when the page size changes. _previousCount starts at
-			// 0, so the first load always builds it. For example, 95 photos at 10 per page gives
-			// items 1 to 10.
-			if (count != _previousCount)
+			// The page list is rebuilt when the page size or the number of pages changes.
+			// _previousCount starts at 0, so the first load always builds it. For example, 95
+			// photos at 10 per page gives items 1 to 10.
+			if (count != _previousCount || PageSelect.Items.Count != _photos.Pages)
 			{
 				PageSelect.Items.Clear();
 
@@ -221,33 +222,46 @@ namespace FlickrDownloadr
 		private void ProcessPhotos()
 		{
             WebClient webClient = new WebClient();
+			// Taken once: LoadPreview replaces _photos before this thread has ended.
+			Photos photos = _photos;
 
 			// Runs on a background thread. Index i matches the list item index because items were
 			// added in the same order as _photos.
-			for (int i = 0; i < _photos.Count; i++)
+			for (int i = 0; i < photos.Count; i++)
 			{
 				if (_cancelDownload) return;
 
-				Photo photo = _photos[i];
-                Image image = Image.FromStream(webClient.OpenRead(photo.SquareThumbnailUrl));
+				Photo photo = photos[i];
+				try
+				{
+					Image image = Image.FromStream(webClient.OpenRead(photo.SquareThumbnailUrl));
 
-				UpdateThumbnail(image, i);
+					UpdateThumbnail(image, i, photos);
+				}
+				catch (WebException)
+				{
+					// The item keeps the loading placeholder.
+				}
+				catch (ArgumentException)
+				{
+					// Not an image: the item keeps the loading placeholder.
+				}
 			}
 		}
 
 
-		private delegate void UpdateThumbnailDelegate(Image image, int index);
+		private delegate void UpdateThumbnailDelegate(Image image, int index, Photos photos);
 
-		private void UpdateThumbnail(Image image, int index)
+		private void UpdateThumbnail(Image image, int index, Photos photos)
 		{
-			// Checked before Invoke so a cancelled worker returns without marshalling while
-			// LoadPreview is blocked waiting for it to end.
-			if (_cancelDownload) return;
+			// BeginInvoke does not wait for the UI thread, which may be in LoadPreview waiting for
+			// this worker to end. A thumbnail of a page that has since been replaced is dropped.
+			if (_cancelDownload || photos != _photos) return;
 
 			if (this.InvokeRequired)
 			{
 				UpdateThumbnailDelegate u = new UpdateThumbnailDelegate(UpdateThumbnail);
-				this.Invoke(u, new object[] { image, index });
+				this.BeginInvoke(u, new object[] { image, index, photos });
 				return;
 			}
 

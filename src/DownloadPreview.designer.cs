@@ -30,6 +30,7 @@ namespace FlickrDownloadr {
             System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem("");
             System.Windows.Forms.ListViewItem listViewItem3 = new System.Windows.Forms.ListViewItem("");
             System.Windows.Forms.ListViewItem listViewItem4 = new System.Windows.Forms.ListViewItem("");
+            this.components = new System.ComponentModel.Container();
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip();
             this.thumbnailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.detailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -37,10 +38,10 @@ namespace FlickrDownloadr {
             this.panel2 = new System.Windows.Forms.Panel();
             this.labelCount = new System.Windows.Forms.Label();
             this.buttonMoveNext = new System.Windows.Forms.Button();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.openPhotoDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openOriginalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolTip = new System.Windows.Forms.ToolTip();
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.panel3 = new System.Windows.Forms.Panel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.CheckAllButton = new System.Windows.Forms.ToolStripButton();

@@ -48,6 +48,8 @@ namespace FlickrDownloadr
 		public void StartDownload()
 		{
 			Directory.CreateDirectory(PhotoService.Instance.SearchOptions.Path);
+			// The page is reused when the wizard comes back to it, after a cancelled download too.
+			_cancelDownload = false;
 			buttonPause.Enabled = true;
 			buttonCancel.Enabled = true;
 
@@ -167,7 +169,16 @@ namespace FlickrDownloadr
 		{
 			PhotoViewer photoViewer = new PhotoViewer();
 			photoViewer.License = photo.License;
-			photoViewer.Image = Image.FromStream(new MemoryStream(data));
+			try
+			{
+				photoViewer.Image = Image.FromStream(new MemoryStream(data));
+			}
+			catch (ArgumentException)
+			{
+				// Saved as it came, but not an image that can be shown.
+				photoViewer.Dispose();
+				return;
+			}
 			photoViewer.SizeMode = PictureBoxSizeMode.Zoom;
 			photoViewer.Dock = DockStyle.Fill;
 

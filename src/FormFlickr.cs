@@ -192,11 +192,14 @@ namespace FlickrDownloadr
             g.FillPath(redBrush, myNewPath);
 
             brush.Dispose();
+            redBrush.Dispose();
+            myNewPath.Dispose();
         }
 
         private void AddText(GraphicsPath font, float size, int x, int y, string text)
         {
-            font.AddString(text, new FontFamily("Segoe UI"), (int)FontStyle.Regular, size, new Point(x, y), StringFormat.GenericDefault);
+            using (FontFamily family = new FontFamily("Segoe UI"))
+                font.AddString(text, family, (int)FontStyle.Regular, size, new Point(x, y), StringFormat.GenericDefault);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -428,6 +431,9 @@ namespace FlickrDownloadr
             {
                 DownloadProgress page = new DownloadProgress();
                 ChangePage(page, refresh);
+                // A stored progress page is shown again in place of the new one, so the download
+                // starts on the page that is shown.
+                page = (DownloadProgress)panelContainer.Controls[0];
                 page.StartDownload();
                 // The thumbnail buttons become usable only once a download has been started.
                 EnableThumbnailToolbarButtons();
@@ -436,7 +442,10 @@ namespace FlickrDownloadr
             {
                 var page = new DownloadPreview();
                 ChangePage(page, refresh);
-                page.LoadPreview();
+                // A stored preview is shown again in place of the new one and ChangePage has
+                // reloaded it.
+                if (page.Parent != null)
+                    page.LoadPreview();
             }
         }
 

@@ -1,8 +1,10 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using FlickrDownloadr.Services;
+using FlickrNet;
 using Xunit;
 
 namespace FlickrDownloadr.Tests
@@ -64,6 +66,23 @@ namespace FlickrDownloadr.Tests
         }
 
         [Fact]
+        public void TheFirstPaintShowsTheCreativeCommonsBadge()
+        {
+            // White badges on black: the Creative Commons badge at the top left, where the large
+            // All Rights Reserved badge would start lower.
+            foreach (LicenseType license in new[] { LicenseType.Attribution, (LicenseType)7 })
+            {
+                using (var viewer = new PhotoViewer { License = license, BackColor = Color.Black, Size = new Size(75, 75) })
+                using (var bitmap = new Bitmap(75, 75))
+                {
+                    viewer.DrawToBitmap(bitmap, new Rectangle(0, 0, 75, 75));
+                    Assert.Equal(Color.White.ToArgb(), bitmap.GetPixel(4, 4).ToArgb());
+                    Assert.Equal(Color.Black.ToArgb(), bitmap.GetPixel(40, 40).ToArgb());
+                }
+            }
+        }
+
+        [Fact]
         public void APhotoThatCantBeFetchedIsANetworkError()
         {
             string image = Path.Combine(Path.GetDirectoryName(typeof(FlickrNet.Flickr).Assembly.Location), "images", "p19.jpg");
@@ -80,6 +99,25 @@ namespace FlickrDownloadr.Tests
             }
             finally
             {
+                File.Move(image + ".gone", image);
+            }
+        }
+
+        [Fact]
+        public void APhotoThatIsNoImageIsSavedAsItCame()
+        {
+            string image = Path.Combine(Path.GetDirectoryName(typeof(FlickrNet.Flickr).Assembly.Location), "images", "p04.jpg");
+            File.Move(image, image + ".gone");
+            File.WriteAllText(image, "<html>Not Found</html>");
+            try
+            {
+                _page.StartDownload();
+                Ui.WaitFor(() => Status == "All photos are downloaded.");
+                Assert.Equal(3, Saved);
+            }
+            finally
+            {
+                File.Delete(image);
                 File.Move(image + ".gone", image);
             }
         }

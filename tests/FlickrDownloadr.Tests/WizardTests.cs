@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Flickr2Mesh;
+using FlickrNet;
 using FlickrDownloadr.Properties;
 using FlickrDownloadr.Services;
 using Xunit;
@@ -95,8 +97,18 @@ namespace FlickrDownloadr.Tests
             Photos.Items[0].Checked = true;
             Tool("NextButton");
             Assert.Equal(new[] { "Sunset over the bay", "Harbour at dawn" }, Titles);
+            // The page changes while the worker hands a thumbnail to the busy UI thread.
+            Ui.Field<ToolStripItem>(Page, "PrevButton").PerformClick();
+            Thread.Sleep(1000);
+            Tool("NextButton");
+            Assert.Equal(new[] { "Sunset over the bay", "Harbour at dawn" }, Titles);
             Tool("PrevButton");
             Assert.True(Photos.Items[0].Checked);
+
+            // A licence that the badge table lacks, such as no known copyright restrictions.
+            ((Photo)Photos.Items[1].Tag).License = (LicenseType)7;
+            Photos.Refresh();
+            Application.DoEvents();
 
             Ui.Field<ToolStripComboBox>(Page, "comboBoxCount").SelectedIndex = 0;
             WaitForThumbnails();
@@ -106,6 +118,7 @@ namespace FlickrDownloadr.Tests
 
             Tool("CreativeCommonsButton");
             Assert.Equal(5, Photos.Items.Count);
+            Assert.Equal(2, Ui.Field<ToolStripComboBox>(Page, "PageSelect").Items.Count);
             Assert.DoesNotContain("All Rights Reserved", Photos.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
         }
 
@@ -130,6 +143,32 @@ namespace FlickrDownloadr.Tests
             Ui.Call(Page, "listView1_MouseDoubleClick");
             Ui.WaitFor(() => File.ReadAllText(log).Length > 0);
             Assert.Equal("https://www.flickr.com/photos/10001@N01/p12/", File.ReadAllText(log).Trim());
+        }
+
+        [Fact]
+        public void ThumbnailsThatCantBeFetchedOrReadKeepThePlaceholder()
+        {
+            // p20 is missing and p19 is no image; p18 still loads after them.
+            string images = Path.Combine(Path.GetDirectoryName(typeof(Flickr).Assembly.Location), "images");
+            File.Move(Path.Combine(images, "p20.jpg"), Path.Combine(images, "p20.gone"));
+            File.Move(Path.Combine(images, "p19.jpg"), Path.Combine(images, "p19.gone"));
+            File.WriteAllText(Path.Combine(images, "p19.jpg"), "<html>Not Found</html>");
+            try
+            {
+                Ui.Find<CommandLink>(_form, "commandLink1").PerformClick();
+                Ui.Find<TextBox>(_form, "textBoxText").Text = "carol";
+                Next();
+                Ui.WaitFor(() => !Ui.Field<Thread>(Page, "_thread").IsAlive);
+                Application.DoEvents();
+                Assert.Equal(new[] { "Beach huts", "Bridge in the rain", "Desert sunset" }, Titles);
+                Assert.Equal(new[] { 0, 0, 1 }, Photos.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
+            }
+            finally
+            {
+                File.Move(Path.Combine(images, "p20.gone"), Path.Combine(images, "p20.jpg"));
+                File.Delete(Path.Combine(images, "p19.jpg"));
+                File.Move(Path.Combine(images, "p19.gone"), Path.Combine(images, "p19.jpg"));
+            }
         }
 
         [Fact]
@@ -200,6 +239,24 @@ namespace FlickrDownloadr.Tests
             Search("commandLink3", "city", "radioButtonTag");
             var files = Download(NewFolder());
             Assert.Equal(new[] { "Bridge in the rain_p19.jpg", "Cat on the wall_p10.jpg", "Market day_p04.jpg" }, files);
+        }
+
+        [Fact]
+        public void BackFromACancelledDownloadAndOnDownloadsAgain()
+        {
+            Search("commandLink3", "city", "radioButtonTag");
+            Next();
+            Ui.Find<TextBox>(_form, "textBox1").Text = NewFolder();
+            Ui.Find<Button>(_form, "buttonMoveNext").PerformClick();
+            Ui.Find<Button>(Page, "buttonCancel").PerformClick();
+            Ui.WaitFor(() => Progress == "The download was cancelled.");
+
+            Ui.Call(_form, "panelButton_Click");
+            string folder = NewFolder();
+            Ui.Find<TextBox>(_form, "textBox1").Text = folder;
+            Next();
+            Ui.WaitFor(() => Progress == "All photos are downloaded.");
+            Assert.Equal(3, Directory.GetFiles(folder).Length);
         }
 
         [Fact]

@@ -19,18 +19,23 @@ namespace FlickrDownloadr.UI.Controls
             int oy = 2;
 
             // Licensed photos get the common badge first, then one badge per image for that
-            // licence, stacked 18 pixels apart.
+            // licence, stacked 18 pixels apart. A licence missing from the table gets the common
+            // badge alone, as in PhotoViewer.
             if (photo.License != LicenseType.AllRightsReserved)
             {
                 int height = oy;
                 height += e.Bounds.Y;
-                g.DrawImage(Properties.Resources.cc, e.Bounds.X + 2, e.Bounds.Y + 2, 16, 16);
-                foreach (Image img in Watermark.Watermarks[photo.License])
+                using (Image cc = Properties.Resources.cc)
+                    g.DrawImage(cc, e.Bounds.X + 2, e.Bounds.Y + 2, 16, 16);
+                if (Watermark.Watermarks.ContainsKey(photo.License))
                 {
-                    // With a top of 0, the badges land at 20, 38, 56, directly under the common
-                    // badge at 2.
-                    height += 18;
-                    g.DrawImage(img, e.Bounds.X + 2, height, 16, 16);
+                    foreach (Image img in Watermark.Watermarks[photo.License])
+                    {
+                        // With a top of 0, the badges land at 20, 38, 56, directly under the
+                        // common badge at 2.
+                        height += 18;
+                        g.DrawImage(img, e.Bounds.X + 2, height, 16, 16);
+                    }
                 }
 
             }
