@@ -167,18 +167,20 @@ namespace FlickrDownloadr
 		/// </summary>
 		private void ShowPhoto(Photo photo, byte[] data)
 		{
-			PhotoViewer photoViewer = new PhotoViewer();
-			photoViewer.License = photo.License;
+			Image image;
 			try
 			{
-				photoViewer.Image = Image.FromStream(new MemoryStream(data));
+				image = Image.FromStream(new MemoryStream(data));
 			}
 			catch (ArgumentException)
 			{
 				// Saved as it came, but not an image that can be shown.
-				photoViewer.Dispose();
 				return;
 			}
+
+			PhotoViewer photoViewer = new PhotoViewer();
+			photoViewer.License = photo.License;
+			photoViewer.Image = image;
 			photoViewer.SizeMode = PictureBoxSizeMode.Zoom;
 			photoViewer.Dock = DockStyle.Fill;
 

@@ -444,7 +444,7 @@ namespace FlickrDownloadr
                 ChangePage(page, refresh);
                 // A stored preview is shown again in place of the new one and ChangePage has
                 // reloaded it.
-                if (page.Parent != null)
+                if (panelContainer.Controls[0] == page)
                     page.LoadPreview();
             }
         }

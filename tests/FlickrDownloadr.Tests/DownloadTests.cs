@@ -85,7 +85,7 @@ namespace FlickrDownloadr.Tests
         [Fact]
         public void APhotoThatCantBeFetchedIsANetworkError()
         {
-            string image = Path.Combine(Path.GetDirectoryName(typeof(FlickrNet.Flickr).Assembly.Location), "images", "p19.jpg");
+            string image = Ui.Image("p19.jpg");
             File.Move(image, image + ".gone");
             try
             {
@@ -106,7 +106,7 @@ namespace FlickrDownloadr.Tests
         [Fact]
         public void APhotoThatIsNoImageIsSavedAsItCame()
         {
-            string image = Path.Combine(Path.GetDirectoryName(typeof(FlickrNet.Flickr).Assembly.Location), "images", "p04.jpg");
+            string image = Ui.Image("p04.jpg");
             File.Move(image, image + ".gone");
             File.WriteAllText(image, "<html>Not Found</html>");
             try

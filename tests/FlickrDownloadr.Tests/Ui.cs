@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -67,6 +68,12 @@ namespace FlickrDownloadr.Tests
         public static Action<Form> Click(string text)
         {
             return form => form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
+        }
+
+        /// <summary>The path of one of the FlickrNet stand-in's images, such as "p19.jpg".</summary>
+        public static string Image(string file)
+        {
+            return Path.Combine(Path.GetDirectoryName(typeof(FlickrNet.Flickr).Assembly.Location), "images", file);
         }
 
         /// <summary>Pumps messages until the condition holds.</summary>

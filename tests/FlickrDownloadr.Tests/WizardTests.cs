@@ -149,10 +149,10 @@ namespace FlickrDownloadr.Tests
         public void ThumbnailsThatCantBeFetchedOrReadKeepThePlaceholder()
         {
             // p20 is missing and p19 is no image; p18 still loads after them.
-            string images = Path.Combine(Path.GetDirectoryName(typeof(Flickr).Assembly.Location), "images");
-            File.Move(Path.Combine(images, "p20.jpg"), Path.Combine(images, "p20.gone"));
-            File.Move(Path.Combine(images, "p19.jpg"), Path.Combine(images, "p19.gone"));
-            File.WriteAllText(Path.Combine(images, "p19.jpg"), "<html>Not Found</html>");
+            string beach = Ui.Image("p20.jpg"), bridge = Ui.Image("p19.jpg");
+            File.Move(beach, beach + ".gone");
+            File.Move(bridge, bridge + ".gone");
+            File.WriteAllText(bridge, "<html>Not Found</html>");
             try
             {
                 Ui.Find<CommandLink>(_form, "commandLink1").PerformClick();
@@ -165,9 +165,9 @@ namespace FlickrDownloadr.Tests
             }
             finally
             {
-                File.Move(Path.Combine(images, "p20.gone"), Path.Combine(images, "p20.jpg"));
-                File.Delete(Path.Combine(images, "p19.jpg"));
-                File.Move(Path.Combine(images, "p19.gone"), Path.Combine(images, "p19.jpg"));
+                File.Move(beach + ".gone", beach);
+                File.Delete(bridge);
+                File.Move(bridge + ".gone", bridge);
             }
         }
 
